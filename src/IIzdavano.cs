@@ -1,0 +1,10 @@
+namespace Program
+{
+    interface IIzdavano
+    {
+        /// <summary>
+        /// Issues a document for the given vehicle.
+        /// </summary>
+        void Izdaj(Vozilo v);
+    }
+}
