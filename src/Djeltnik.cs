@@ -82,6 +82,11 @@ namespace Program
             return hashCode;
         }
 
+        public override string ToString()
+        {
+            return String.Format("JMBAG: {0}, Ime: {1}, Prezime: {2}, Godine staža: {3}", Jmbag, Ime, Prezime, GodineStaza);
+        }
+
 
         public int CompareTo(Djeltnik other)
         {
