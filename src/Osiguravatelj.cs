@@ -7,11 +7,12 @@ namespace Program
         }
 
         /// <summary>
-        /// Builds an insurance document for the vehicle at the given premium.
+        /// Builds and returns an unconfirmed insurance document for the vehicle at the given premium.
         /// </summary>
-        public void Izdaj(Vozilo v, double cijena)
+        public DokumentOsiguranja Izdaj(Vozilo v, double cijena)
         {
             DokumentOsiguranja dokumentOsiguranja = new DokumentOsiguranja(v, cijena);
+            return dokumentOsiguranja;
         }
 
     }

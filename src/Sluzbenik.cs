@@ -25,7 +25,7 @@ namespace Program
         /// <summary>
         /// Confirms any document that implements IConfirmable.
         /// </summary>
-        void Potvrdi(IConfirmable c)
+        public void Potvrdi(IConfirmable c)
         {
             c.Confirm();
         }

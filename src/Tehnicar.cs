@@ -7,11 +7,12 @@ namespace Program
         }
 
         /// <summary>
-        /// Builds a roadworthiness document for the vehicle.
+        /// Builds and returns an unconfirmed roadworthiness document for the vehicle.
         /// </summary>
-        public void Izdaj(Vozilo v)
+        public DokumentIspravnosti Izdaj(Vozilo v)
         {
             DokumentIspravnosti dp = new DokumentIspravnosti(v);
+            return dp;
         }
     }
 }

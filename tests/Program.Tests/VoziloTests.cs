@@ -41,5 +41,24 @@ namespace Program.Tests
             Assert.Equal("ID: 200, Broj šasije: 1, Kolicina prijeđena: 2, Snaga: 3, Tip pogona: Diesel, Broj vratiju: 5", automobil.ToString());
             Assert.Equal("ID: 210, Broj šasije: 4, Kolicina prijeđena: 5, Snaga: 6, Debljina guma: 7", motor.ToString());
         }
+
+        [Fact]
+        public void IssuedDocumentsStartUnconfirmedUntilSluzbenikConfirmsThem()
+        {
+            var sluzbenik = new Sluzbenik(12348, "Ivo", "Ivić", 5);
+            DokumentIspravnosti ispravnost = new Tehnicar(52374, "Pero", "Perić", 2).Izdaj(new Motor(1, 2, 3, 4));
+            DokumentOsiguranja osiguranje = new Osiguravatelj(69833, "Luka", "Lukić", 2).Izdaj(new Automobil(5, 6, 7, Automobil.Pogon.Plin, 3), 450.5);
+
+            Assert.False(ispravnost.Confirmed);
+            Assert.False(osiguranje.Confirmed);
+            Assert.Equal(450.5, osiguranje.CijenaPremije);
+
+            sluzbenik.Potvrdi(ispravnost);
+            Assert.True(ispravnost.Confirmed);
+            Assert.False(osiguranje.Confirmed);
+
+            sluzbenik.Potvrdi(osiguranje);
+            Assert.True(osiguranje.Confirmed);
+        }
     }
 }
