@@ -11,8 +11,7 @@ namespace Program
         /// </summary>
         public DokumentOsiguranja Izdaj(Vozilo v, double cijena)
         {
-            DokumentOsiguranja dokumentOsiguranja = new DokumentOsiguranja(v, cijena);
-            return dokumentOsiguranja;
+            return new DokumentOsiguranja(v, cijena);
         }
 
     }

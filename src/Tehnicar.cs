@@ -11,8 +11,7 @@ namespace Program
         /// </summary>
         public DokumentIspravnosti Izdaj(Vozilo v)
         {
-            DokumentIspravnosti dp = new DokumentIspravnosti(v);
-            return dp;
+            return new DokumentIspravnosti(v);
         }
     }
 }
