@@ -22,7 +22,6 @@ namespace Program
             Djeltnik t = new Tehnicar(52374, "Pero", "Perić", 2);
             Djeltnik o = new Osiguravatelj(69833, "Luka", "Lukić", 2);
 
-            int r = s.CompareTo(t);
             List<Djeltnik> djeltnici = new List<Djeltnik>() { s, t, o };
 
             // Uses CompareTo, so s (5 years) comes first. t and o both have 2 years, so their
