@@ -77,9 +77,7 @@ namespace Program
         /// </summary>
         public override int GetHashCode()
         {
-            var hashCode = 2017862598;
-            hashCode = hashCode + Jmbag.GetHashCode();
-            return hashCode;
+            return 2017862598 + Jmbag.GetHashCode();
         }
 
         public override string ToString()
